@@ -13,7 +13,6 @@ namespace VeldaTro.Scotland.Program
             InitializeComponent();
             this.FontFamily = WpfHandleProjectSettings.GetFontFamilyGeneralWpf(psMain);
             this.FontSize = WpfHandleProjectSettings.GetFontSizeGeneralScaledWpf(psMain);
-            this.Title = AllTexts.CON_Company_Name + " " + AllTexts.CON_Program_Short + " Input";
             // set by App.OnStartup from the first argument; absent when there was none
             DataFileName.Text = Application.Current.Properties["FirstArgAsFileName"] as string;
         } // public WpfProjectOpen()
