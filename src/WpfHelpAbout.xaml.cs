@@ -19,8 +19,7 @@ namespace VeldaTro.Scotland.Program
             this.FontFamily = WpfHandleProjectSettings.GetFontFamilyGeneralWpf(psMain);
             this.FontSize = WpfHandleProjectSettings.GetFontSizeGeneralScaledWpf(psMain);
             // gather info
-            string sCompanyName = AllTexts.CON_Company_Name;
-            NameAndVersion.Text = sCompanyName + " " + AllTexts.CON_Program_Short + " Input";
+            NameAndVersion.Text = AllTexts.CON_Company_Name + " " + AllTexts.CON_Program_Short + " Input";
             // IntPtr is 8 bytes only in a 64-bit process, so the title marks 64-bit runs.
             if (IntPtr.Size == 8)
             {
